@@ -4,6 +4,7 @@ using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
+using FinansijskiIskazi.Base;
 using FinansijskiIskazi.Model;
 
 namespace FinansijskiIskazi.Stampe

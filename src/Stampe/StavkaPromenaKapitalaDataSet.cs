@@ -12,6 +12,7 @@ namespace FinansijskiIskazi.Stampe
     {
         public StavkaPromenaKapitalaDataSet()
         {
+            DataSetName = "StavkaPromenaKapitalaDataSet";
             var tabela = Tables.Add("StavkaPromenaKapitalaDataTable");
             foreach (var svojstvo in typeof(StavkaPromenaKapitala).GetProperties())
             {

@@ -6,6 +6,7 @@ namespace FinansijskiIskazi.Primjer
     using System.IO;
     using System.ServiceModel;
     using System.Xml.Serialization;
+    using DevExpress.XtraReports.UI;
     using FinansijskiIskazi.Model;
     using FinansijskiIskazi.ServiceReference1;
     using FinansijskiIskazi.Stampe;
@@ -29,14 +30,10 @@ namespace FinansijskiIskazi.Primjer
                 switch (args.Length > 0 ? args[0] : string.Empty)
                 {
                     case "oa" when args.Length == 4:
-                        var oa = new StavkaObracunaAmortizacijeReport(Procitaj<ZaglavljeIzvestaja>(args[1]), "OBRAČUN AMORTIZACIJE OSNOVNIH SREDSTAVA", "Obrazac OA");
-                        oa.DataSource = Podaci(Procitaj<List<StavkaPromenaKapitala>>(args[2]));
-                        oa.ExportToText(args[3]);
+                        Stampaj(new StavkaObracunaAmortizacijeReport(Procitaj<ZaglavljeIzvestaja>(args[1]), "OBRAČUN AMORTIZACIJE OSNOVNIH SREDSTAVA", "Obrazac OA"), args[2], args[3]);
                         return 0;
                     case "kapital-banke" when args.Length == 4:
-                        var kapital = new StavkaPromenaKapitalaBankeReport(Procitaj<ZaglavljeIzvestaja>(args[1]), "ISKAZ O PROMJENAMA NA KAPITALU", "u periodu od _______do______godine");
-                        kapital.DataSource = Podaci(Procitaj<List<StavkaPromenaKapitala>>(args[2]));
-                        kapital.ExportToText(args[3]);
+                        Stampaj(new StavkaPromenaKapitalaBankeReport(Procitaj<ZaglavljeIzvestaja>(args[1]), "ISKAZ O PROMJENAMA NA KAPITALU", "u periodu od _______do______godine"), args[2], args[3]);
                         return 0;
                     case "potpis" when args.Length == 3:
                         var potpis = new CertificateUtil { Document = args[1] };
@@ -83,13 +80,14 @@ namespace FinansijskiIskazi.Primjer
         }
 
         /// <summary>
-        /// Copies the rows into the data set the reports bind to, one column per property.
+        /// Copies the rows into the data set the report binds to, one column per property, and
+        /// exports the report as text.
         /// </summary>
-        private static StavkaPromenaKapitalaDataSet Podaci(List<StavkaPromenaKapitala> stavke)
+        private static void Stampaj(XtraReport izvjestaj, string stavkePutanja, string izlaz)
         {
             var podaci = new StavkaPromenaKapitalaDataSet();
             var tabela = podaci.Tables["StavkaPromenaKapitalaDataTable"];
-            foreach (var stavka in stavke)
+            foreach (var stavka in Procitaj<List<StavkaPromenaKapitala>>(stavkePutanja))
             {
                 var red = tabela.NewRow();
                 foreach (DataColumn kolona in tabela.Columns)
@@ -100,7 +98,8 @@ namespace FinansijskiIskazi.Primjer
                 tabela.Rows.Add(red);
             }
 
-            return podaci;
+            izvjestaj.DataSource = podaci;
+            izvjestaj.ExportToText(izlaz);
         }
     }
 }

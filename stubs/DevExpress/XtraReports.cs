@@ -16,7 +16,7 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XRControl
+    public class XRControl : Component, ISupportInitialize
     {
         public XRControl()
         {
@@ -38,6 +38,14 @@ namespace DevExpress.XtraReports.UI
         public StylePriority StylePriority { get; }
         public List<XRControl> Controls { get; }
         public List<XRBinding> DataBindings { get; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
     public class StylePriority
@@ -86,7 +94,7 @@ namespace DevExpress.XtraReports.UI
         public double Weight { get; set; }
     }
 
-    public class XRTable : XRControl, ISupportInitialize
+    public class XRTable : XRControl
     {
         public XRTable()
         {
@@ -94,27 +102,11 @@ namespace DevExpress.XtraReports.UI
         }
 
         public List<XRTableRow> Rows { get; }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
     }
 
-    public class XRRichText : XRControl, ISupportInitialize
+    public class XRRichText : XRControl
     {
         public string SerializableRtfString { get; set; }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
     }
 
     public class Band : XRControl
@@ -149,7 +141,7 @@ namespace DevExpress.XtraReports.UI
         public int Level { get; set; }
     }
 
-    public class XtraReport : Component, ISupportInitialize
+    public class XtraReport : Band
     {
         public XtraReport()
         {
@@ -165,15 +157,6 @@ namespace DevExpress.XtraReports.UI
         public int PageWidth { get; set; }
         public PaperKind PaperKind { get; set; }
         public string Version { get; set; }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
-
         /// <summary>
         /// Writes the report as plain UTF-8 text: the bands in print order, the detail band once
         /// per row of the table that DataSource and DataMember name, one line per control.

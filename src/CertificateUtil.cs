@@ -82,9 +82,8 @@ namespace FinansijskiIskazi
             {
                 try
                 {
-                    // Each read opens the certificate picker again and clears JMBG and PIB, so
-                    // values set before reading this property are never carried into the message;
-                    // both elements are always empty.
+                    // Each read opens the certificate picker again; JMBG and PIB set before
+                    // reading this property are carried into the message.
                     this.GetCertificate();
                     var docToSign = new XmlDocument();
 
@@ -257,8 +256,8 @@ namespace FinansijskiIskazi
             // GetRawCertDataString gives the DER bytes as uppercase hex, two characters per byte.
             this.certificateHex = this.x509Certificate2 != null ? this.x509Certificate2.GetRawCertDataString() : string.Empty;
             this.serialNumer = this.x509Certificate2 != null ? this.x509Certificate2.SerialNumber : string.Empty;
-            this.jmbg = string.Empty;
-            this.pib = string.Empty;
+            this.jmbg = this.jmbg ?? string.Empty;
+            this.pib = this.pib ?? string.Empty;
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "uint", Justification = "Reviewed.")]

@@ -20,7 +20,7 @@ namespace FinansijskiIskazi.Primjer
         private const string Upotreba =
             "Upotreba: Primjer oa|kapital-banke <zaglavlje.xml> <stavke.xml> <izlaz.txt>\n" +
             "          Primjer potpis <iskaz.xml> <potpisan.xml>\n" +
-            "          Primjer prijava\n" +
+            "          Primjer prijava [jmbg pib]\n" +
             "          Primjer servis <adresa> [pib]";
 
         private static int Main(string[] args)
@@ -46,8 +46,8 @@ namespace FinansijskiIskazi.Primjer
 
                         File.WriteAllText(args[2], potpis.SignedDocument);
                         return 0;
-                    case "prijava" when args.Length == 1:
-                        Console.WriteLine(new CertificateUtil().CertificateLoginXml);
+                    case "prijava" when args.Length == 1 || args.Length == 3:
+                        Console.WriteLine(new CertificateUtil { JMBG = args.Length == 3 ? args[1] : null, PIB = args.Length == 3 ? args[2] : null }.CertificateLoginXml);
                         return 0;
                     case "servis" when args.Length == 2 || args.Length == 3:
                         var adrese = new AdreseWebServisa { Slanje = args[1] };

@@ -411,12 +411,14 @@ namespace FinansijskiIskazi.Stampe
             // 
             // xrTableCell21
             // 
+            xrTableCell21.BackColor = System.Drawing.Color.Gainsboro;
             xrTableCell21.Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom;
             xrTableCell21.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "StavkaPromenaKapitalaDataTable.AOP5")});
             xrTableCell21.Dpi = 100F;
             xrTableCell21.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
             xrTableCell21.Name = "xrTableCell21";
+            xrTableCell21.StylePriority.UseBackColor = false;
             xrTableCell21.StylePriority.UseBorders = false;
             xrTableCell21.StylePriority.UseFont = false;
             xrTableCell21.StylePriority.UseTextAlignment = false;

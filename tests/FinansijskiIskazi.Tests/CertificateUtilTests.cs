@@ -110,11 +110,13 @@ namespace FinansijskiIskazi.Tests
         {
             this.store.Postavi("test-korisnik.pfx");
 
-            var xml = new CertificateUtil().CertificateLoginXml;
+            var xml = new CertificateUtil { JMBG = "0101990210012", PIB = "02123456" }.CertificateLoginXml;
 
             var dokument = new XmlDocument();
             dokument.LoadXml(xml);
             Assert.Equal(this.sertifikat.GetRawCertDataString(), dokument.SelectSingleNode("/LoginCertificate/CertificateHex").InnerText);
+            Assert.Equal("0101990210012", dokument.SelectSingleNode("/LoginCertificate/JMBG").InnerText);
+            Assert.Equal("02123456", dokument.SelectSingleNode("/LoginCertificate/PIB").InnerText);
             this.PotpisJeIspravan(xml);
         }
     }

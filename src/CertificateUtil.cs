@@ -41,7 +41,7 @@ namespace FinansijskiIskazi
         /// <summary>
         /// Serijski broj certifikata.
         /// </summary>
-        private string serialNumer;
+        private string serialNumber;
 
         /// <summary>
         /// JMBG.
@@ -61,7 +61,7 @@ namespace FinansijskiIskazi
         /// <summary>
         /// Potpisani xml dokument.
         /// </summary>
-        private string hc;
+        private string signedDocument;
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification = "Reviewed. Suppression is OK here.")]
         public string Version { get { return ProgramVersion; } }
@@ -70,7 +70,7 @@ namespace FinansijskiIskazi
 
         public string Document { get { return this.document; } set { this.document = value; } }
 
-        public string CertificateSerialNumber { get { return this.serialNumer; } }
+        public string CertificateSerialNumber { get { return this.serialNumber; } }
 
         public string JMBG { get { return this.jmbg; } set { this.jmbg = value; } }
 
@@ -150,7 +150,7 @@ namespace FinansijskiIskazi
             }
         }
 
-        public string SignedDocument { get { return this.hc; } set { this.hc = value; } }
+        public string SignedDocument { get { return this.signedDocument; } set { this.signedDocument = value; } }
         
         /// <summary>
         /// Returns an empty string on success with the result in SignedDocument; any other return
@@ -255,7 +255,7 @@ namespace FinansijskiIskazi
             this.x509Certificate2 = certificate.Cast<X509Certificate2>().FirstOrDefault();
             // GetRawCertDataString gives the DER bytes as uppercase hex, two characters per byte.
             this.certificateHex = this.x509Certificate2 != null ? this.x509Certificate2.GetRawCertDataString() : string.Empty;
-            this.serialNumer = this.x509Certificate2 != null ? this.x509Certificate2.SerialNumber : string.Empty;
+            this.serialNumber = this.x509Certificate2 != null ? this.x509Certificate2.SerialNumber : string.Empty;
             this.jmbg = this.jmbg ?? string.Empty;
             this.pib = this.pib ?? string.Empty;
         }

@@ -266,10 +266,9 @@ namespace FinansijskiIskazi
             string hex = string.Empty;
             foreach (char c in asciiString)
             {
-                int tmp = c;
                 // Formats each UTF-16 code unit as lowercase hex; values above 0xFF give more than
                 // two digits, so the output cannot always be split back into pairs.
-                hex += string.Format("{0:x2}", Convert.ToUInt32(tmp.ToString(CultureInfo.InvariantCulture)));
+                hex += string.Format("{0:x2}", Convert.ToUInt32(c));
             }
 
             return hex;
